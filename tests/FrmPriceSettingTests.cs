@@ -84,18 +84,16 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             {
                 var price = Find<TextBox>(form, "txtPrice");
                 var lowSalePrice = Find<TextBox>(form, "txtLowSalePrice");
-                price.Focus();
-                price.Text = "12.345";
-                lowSalePrice.Focus();
-                Assert.Equal("12.34", price.Text);
-                price.Focus();
-                price.Text = "abc";
-                lowSalePrice.Focus();
-                Assert.Equal("12.34", price.Text);
-                price.Focus();
-                price.Text = "-5";
-                lowSalePrice.Focus();
-                Assert.Equal("12.34", price.Text);
+                Func<string, string> typeAndLeave = typed =>
+                {
+                    price.Focus();
+                    price.Text = typed;
+                    lowSalePrice.Focus();
+                    return price.Text;
+                };
+                Assert.Equal("12.34", typeAndLeave("12.345"));
+                Assert.Equal("12.34", typeAndLeave("abc"));
+                Assert.Equal("12.34", typeAndLeave("-5"));
             });
         }
     }
